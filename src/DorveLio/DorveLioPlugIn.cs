@@ -1,0 +1,8 @@
+using Rhino.PlugIns;
+
+namespace DorveLio
+{
+    public class DorveLioPlugIn : PlugIn
+    {
+    }
+}
