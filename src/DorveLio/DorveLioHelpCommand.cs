@@ -35,9 +35,9 @@ namespace DorveLio
             else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux) ||
                RuntimeInformation.IsOSPlatform(OSPlatform.OSX))
             {
-                // Here the address is passed as an argument to the system open tool, started
-                // directly without the shell.
-                psi.FileName = "/usr/bin/open";
+                // Here the address is passed as an argument to the system open tool (xdg-open on
+                // Linux, open on macOS), started directly without the shell.
+                psi.FileName = RuntimeInformation.IsOSPlatform(OSPlatform.Linux) ? "xdg-open" : "/usr/bin/open";
                 psi.Arguments = $"{url}";
                 psi.UseShellExecute = false;
             }

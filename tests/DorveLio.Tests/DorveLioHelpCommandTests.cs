@@ -21,7 +21,7 @@ namespace DorveLio.Tests
             host.WaitForExit();
 
             Assert.Contains("DorveLioHelp: Success", output);
-            Assert.Contains("open https://www.dorvelio.com/rhino/", output);
+            Assert.Contains("xdg-open https://www.dorvelio.com/rhino/", output);
         }
     }
 }
