@@ -38,7 +38,7 @@ namespace DorveLio
                 // Here the address is passed as an argument to the system open tool (xdg-open on
                 // Linux, open on macOS), started directly without the shell.
                 psi.FileName = RuntimeInformation.IsOSPlatform(OSPlatform.Linux) ? "xdg-open" : "/usr/bin/open";
-                psi.Arguments = $"{url}";
+                psi.Arguments = url;
                 psi.UseShellExecute = false;
             }
 				
