@@ -87,11 +87,7 @@ internal enum OpenPBRParameter
     BaseColor,
     BaseMetalness,
     BaseDiffuseRoughness,
-    /// <summary>
-    /// This member alone starts in lower case; callers must use the name exactly as written,
-    /// because renaming it breaks every place that refers to it.
-    /// </summary>
-    specularWeight,
+    SpecularWeight,
     SpecularColor,
     SpecularRoughness,
     SpecularRoughnessAnisotropy,
